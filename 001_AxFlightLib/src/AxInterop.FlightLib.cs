@@ -81,4 +81,26 @@ namespace AxFlightLib
             this.shift = shift;
         }
     }
+
+    public delegate void _DFlightColorsEvents_KeyDownEventHandler(object sender, _DFlightColorsEvents_KeyDownEvent e);
+    public delegate void _DFlightColorsEvents_KeyPressEventHandler(object sender, _DFlightColorsEvents_KeyPressEvent e);
+    public delegate void _DFlightColorsEvents_KeyUpEventHandler(object sender, _DFlightColorsEvents_KeyUpEvent e);
+    public delegate void _DFlightLayoutsEvents_KeyDownEventHandler(object sender, _DFlightLayoutsEvents_KeyDownEvent e);
+    public delegate void _DFlightLayoutsEvents_KeyPressEventHandler(object sender, _DFlightLayoutsEvents_KeyPressEvent e);
+    public delegate void _DFlightLayoutsEvents_KeyUpEventHandler(object sender, _DFlightLayoutsEvents_KeyUpEvent e);
+
+    /// <summary>
+    /// Carries the object that was clicked in the 3D view.
+    /// </summary>
+    public class _DFlightView3DEvents_ObjectClickEvent
+    {
+        public FlightLib.FlightObject flightObject;
+
+        public _DFlightView3DEvents_ObjectClickEvent(FlightLib.FlightObject flightObject)
+        {
+            this.flightObject = flightObject;
+        }
+    }
+
+    public delegate void _DFlightView3DEvents_ObjectClickEventHandler(object sender, _DFlightView3DEvents_ObjectClickEvent e);
 }

@@ -143,6 +143,13 @@ namespace FlightLib
  [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate), Guid("CAE6800B-8308-4061-BB53-0BF9A6282C33"), ComSourceInterfaces("FlightLib._DFlightPensEvents\0\0")]
  public class FlightPensClass : _DFlightPens, FlightPens, _DFlightPensEvents_Event
  {
+  public virtual extern event _DFlightPensEvents_KeyDownEventHandler KeyDown;
+  public virtual extern event _DFlightPensEvents_KeyPressEventHandler KeyPress;
+  public virtual extern event _DFlightPensEvents_KeyUpEventHandler KeyUp;
+  public virtual extern event _DFlightPensEvents_DropDownEventHandler DropDown;
+  public virtual extern event _DFlightPensEvents_ChangeEventHandler Change;
+  public virtual extern event _DFlightPensEvents_ClickEventHandler Click;
+
   /// <summary>
   /// -552 is the standard OLE dispatch id for AboutBox, so containers can call it without knowing
   /// this control.
@@ -252,6 +259,10 @@ namespace FlightLib
  [ComImport, Guid("F043B29C-B277-41BA-B9D1-FD0A1B6F6264"), ComSourceInterfaces("FlightLib._DFlightPropListEvents\0\0"), TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
  public class FlightPropListClass : _DFlightPropList, FlightPropList, _DFlightPropListEvents_Event
  {
+  public virtual extern event _DFlightPropListEvents_PropertyChangedEventHandler PropertyChanged;
+  public virtual extern event _DFlightPropListEvents_PropertyDialogRequestEventHandler PropertyDialogRequest;
+  public virtual extern event _DFlightPropListEvents_SourceChangedEventHandler SourceChanged;
+
   [DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
   public virtual extern void AboutBox();
 
@@ -292,6 +303,13 @@ namespace FlightLib
  [ComImport, TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate), Guid("FBB1D590-C0A0-4291-BDA1-478F924EC3B3"), ComSourceInterfaces("FlightLib._DFlightSurfacesEvents\0\0"), ClassInterface(ClassInterfaceType.None)]
  public class FlightSurfacesClass : _DFlightSurfaces, FlightSurfaces, _DFlightSurfacesEvents_Event
  {
+  public virtual extern event _DFlightSurfacesEvents_KeyDownEventHandler KeyDown;
+  public virtual extern event _DFlightSurfacesEvents_KeyPressEventHandler KeyPress;
+  public virtual extern event _DFlightSurfacesEvents_KeyUpEventHandler KeyUp;
+  public virtual extern event _DFlightSurfacesEvents_DropDownEventHandler DropDown;
+  public virtual extern event _DFlightSurfacesEvents_ChangeEventHandler Change;
+  public virtual extern event _DFlightSurfacesEvents_ClickEventHandler Click;
+
   [DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
   public virtual extern void AboutBox();
 

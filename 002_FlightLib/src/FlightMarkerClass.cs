@@ -19,6 +19,18 @@ using System.Runtime.InteropServices;
     TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class FlightMarkerClass : _DFlightMarker, FlightMarker, _DFlightMarkerEvents_Event
     {
+        public virtual extern event _DFlightMarkerEvents_MarkingFinishedEventHandler MarkingFinished;
+        public virtual extern event _DFlightMarkerEvents_SetLaserParamsEventHandler SetLaserParams;
+        public virtual extern event _DFlightMarkerEvents_SimulationFinishedEventHandler SimulationFinished;
+        public virtual extern event _DFlightMarkerEvents_SetTableEventHandler SetTable;
+        public virtual extern event _DFlightMarkerEvents_AddMessageEventHandler AddMessage;
+        public virtual extern event _DFlightMarkerEvents_AddTableEventHandler AddTable;
+        public virtual extern event _DFlightMarkerEvents_AddLaserParamsEventHandler AddLaserParams;
+        public virtual extern event _DFlightMarkerEvents_SetMessageEventHandler SetMessage;
+        public virtual extern event _DFlightMarkerEvents_ProcessFinishedEventHandler ProcessFinished;
+        public virtual extern event _DFlightMarkerEvents_MillToolStepEventHandler MillToolStep;
+        public virtual extern event _DFlightMarkerEvents_AddCameraEventHandler AddCamera;
+
         /// <summary>
         /// -552 is the standard OLE about-box dispatch ID, not one of the control's own numbers.
         /// </summary>

@@ -108,6 +108,8 @@ namespace FlightLib
     ]
     public class FlightEditorClass : _DFlightEditor, FlightEditor, _DFlightEditorEvents_Event
     {
+        public virtual extern event _DFlightEditorEvents_EditorClosingEventHandler EditorClosing;
+
         /// <summary>
         /// DispId -552 is the standard DISPID_ABOUTBOX.
         /// </summary>
@@ -137,6 +139,13 @@ namespace FlightLib
     ]
     public class FlightFontsClass : _DFlightFonts, FlightFonts, _DFlightFontsEvents_Event
     {
+        public virtual extern event _DFlightFontsEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DFlightFontsEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DFlightFontsEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DFlightFontsEvents_DropDownEventHandler DropDown;
+        public virtual extern event _DFlightFontsEvents_ChangeEventHandler Change;
+        public virtual extern event _DFlightFontsEvents_ClickEventHandler Click;
+
         /// <summary>
         /// Returns an int status. Compare it with the FlightError codes, where ErrOK is -1.
         /// </summary>

@@ -12,6 +12,13 @@ namespace FlightLib
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FlightLib._DFlightLayoutsEvents\0\0")]
     public class FlightLayoutsClass : global::FlightLib._DFlightLayouts, global::FlightLib.FlightLayouts, global::FlightLib._DFlightLayoutsEvents_Event
     {
+        public virtual extern event _DFlightLayoutsEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DFlightLayoutsEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DFlightLayoutsEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DFlightLayoutsEvents_DropDownEventHandler DropDown;
+        public virtual extern event _DFlightLayoutsEvents_ChangeEventHandler Change;
+        public virtual extern event _DFlightLayoutsEvents_ClickEventHandler Click;
+
         
         // The class FlightLib.FlightLayoutsClass implicitly implements the interface FlightLib.FlightLayouts.
         

@@ -31,6 +31,10 @@ public interface IFlightFont
 [ComImport]
 public class FlightTreeClass : _DFlightTree, FlightTree, _DFlightTreeEvents_Event
 {
+	public virtual extern event _DFlightTreeEvents_ChangeEventHandler Change;
+	public virtual extern event _DFlightTreeEvents_MouseDownEventHandler MouseDown;
+	public virtual extern event _DFlightTreeEvents_DblClickEventHandler DblClick;
+
 	/// <summary>
 	/// -552 is the standard dispatch id for the About box, shared by all controls in this file.
 	/// </summary>
@@ -251,6 +255,13 @@ public abstract class FlightTreeViewItem
 [ComImport]
 public class FlightVariablesClass : _DFlightVariables, FlightVariables, _DFlightVariablesEvents_Event
 {
+	public virtual extern event _DFlightVariablesEvents_KeyDownEventHandler KeyDown;
+	public virtual extern event _DFlightVariablesEvents_KeyPressEventHandler KeyPress;
+	public virtual extern event _DFlightVariablesEvents_KeyUpEventHandler KeyUp;
+	public virtual extern event _DFlightVariablesEvents_DropDownEventHandler DropDown;
+	public virtual extern event _DFlightVariablesEvents_ChangeEventHandler Change;
+	public virtual extern event _DFlightVariablesEvents_ClickEventHandler Click;
+
 	[DispId(-552)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	public virtual extern void AboutBox();
@@ -299,6 +310,9 @@ public class FlightVariablesClass : _DFlightVariables, FlightVariables, _DFlight
 [ClassInterface(ClassInterfaceType.None)]
 public class FlightView3DClass : _DFlightView3D, FlightView3D, _DFlightView3DEvents_Event
 {
+	public virtual extern event _DFlightView3DEvents_DblClickEventHandler DblClick;
+	public virtual extern event _DFlightView3DEvents_ObjectClickEventHandler ObjectClick;
+
 	[DispId(-552)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	public virtual extern void AboutBox();
@@ -330,6 +344,17 @@ public class FlightView3DClass : _DFlightView3D, FlightView3D, _DFlightView3DEve
 [ComImport]
 public class FlightViewClass : _DFlightView, FlightView, _DFlightViewEvents_Event
 {
+	public virtual extern event _DFlightViewEvents_KeyDownEventHandler KeyDown;
+	public virtual extern event _DFlightViewEvents_ClickEventHandler Click;
+	public virtual extern event _DFlightViewEvents_KeyPressEventHandler KeyPress;
+	public virtual extern event _DFlightViewEvents_KeyUpEventHandler KeyUp;
+	public virtual extern event _DFlightViewEvents_MouseDownEventHandler MouseDown;
+	public virtual extern event _DFlightViewEvents_MouseMoveEventHandler MouseMove;
+	public virtual extern event _DFlightViewEvents_MouseUpEventHandler MouseUp;
+	public virtual extern event _DFlightViewEvents_ObjectClickEventHandler ObjectClick;
+	public virtual extern event _DFlightViewEvents_DblClickEventHandler DblClick;
+	public virtual extern event _DFlightViewEvents_ObjectChangedEventHandler ObjectChanged;
+
 	[DispId(-552)]
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 	public virtual extern void AboutBox();

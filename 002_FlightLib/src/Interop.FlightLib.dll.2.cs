@@ -113,6 +113,13 @@ namespace FlightLib
 	[ComSourceInterfaces("FlightLib._DFlightColorsEvents\0\0")]
 	public class FlightColorsClass : _DFlightColors, FlightColors, _DFlightColorsEvents_Event
 	{
+		public virtual extern event _DFlightColorsEvents_KeyDownEventHandler KeyDown;
+		public virtual extern event _DFlightColorsEvents_KeyPressEventHandler KeyPress;
+		public virtual extern event _DFlightColorsEvents_KeyUpEventHandler KeyUp;
+		public virtual extern event _DFlightColorsEvents_DropDownEventHandler DropDown;
+		public virtual extern event _DFlightColorsEvents_ChangeEventHandler Change;
+		public virtual extern event _DFlightColorsEvents_ClickEventHandler Click;
+
 		/// <summary>
 		/// PreserveSig returns the control's result as it stands and does not turn a failing
 		/// HRESULT into an exception.
