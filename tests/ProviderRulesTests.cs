@@ -100,6 +100,18 @@ namespace FlightLib.Tests
             Assert.Equal(extended.GUID, coclassInterface.GUID);
         }
 
+        [Fact]
+        public void TheSetterOfAnIndexedPropertyTakesWhatItsGetterReturns()
+        {
+            var pairs = typeof(FlightSurfacesClass).Assembly.GetTypes()
+                .SelectMany(type => type.GetMethods().Where(get => get.IsSpecialName && get.Name.StartsWith("get_") && get.GetParameters().Length == 1)
+                    .Select(get => (get, set: type.GetMethod("set_" + get.Name.Substring(4)))))
+                .Where(pair => pair.set != null).ToList();
+
+            Assert.Contains(pairs, pair => pair.get.DeclaringType == typeof(_DFlightSurfaces));
+            Assert.All(pairs, pair => Assert.Equal(pair.get.ReturnType, pair.set.GetParameters().Last().ParameterType));
+        }
+
         [Theory, MemberData(nameof(EventSources))]
         public void AnEventSourceClassImplementsTheEventInterfaceOfTheSourceItNames(Type coclass)
         {

@@ -322,7 +322,7 @@ namespace FlightLib
   public virtual extern FlightSurface get_Data([In] int Nr);
 
   [DispId(4), SpecialName, MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-  public virtual extern void set_Data([In] int Nr, [In, MarshalAs(UnmanagedType.Interface)] FlightFont p1);
+  public virtual extern void set_Data([In] int Nr, [In, MarshalAs(UnmanagedType.Interface)] FlightSurface p1);
 
   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]
   public virtual extern void AddSurface();

@@ -204,7 +204,7 @@ namespace FlightLib
         [return: MarshalAs(UnmanagedType.Interface)]
         FlightSurface get_Data(int Nr);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), SpecialName, DispId(4)]
-        void set_Data(int Nr, [MarshalAs(UnmanagedType.Interface)] FlightFont p1);
+        void set_Data(int Nr, [MarshalAs(UnmanagedType.Interface)] FlightSurface p1);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(5)]
         void AddSurface();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(6)]

@@ -369,8 +369,8 @@ namespace FlightLib
 
         public void Dispose()
         {
-            // Runs Finalize directly, then SuppressFinalize stops the garbage collector from
-            // running it again for this object.
+            // Runs Finalize, the release step in EventProviders.cs: a plain method, not a
+            // destructor, so the garbage collector never runs it and SuppressFinalize changes nothing.
             this.Finalize();
             GC.SuppressFinalize(this);
         }
