@@ -1,0 +1,13 @@
+#pragma warning disable
+namespace FlightLib
+{
+	public abstract class FlightColorsLaserEvent
+	{
+		public const int Never = 0;
+
+		public const int OnChange = 1;
+
+		public const int Always = 2;
+	}
+}
+#pragma warning restore

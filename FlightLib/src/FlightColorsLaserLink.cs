@@ -1,0 +1,13 @@
+#pragma warning disable
+namespace FlightLib
+{
+	public abstract class FlightColorsLaserLink
+	{
+		public const int Ignore = 0;
+
+		public const int Default = 1;
+
+		public const int Simulation = 2;
+	}
+}
+#pragma warning restore

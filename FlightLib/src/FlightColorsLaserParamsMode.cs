@@ -1,0 +1,11 @@
+#pragma warning disable
+namespace FlightLib
+{
+	public abstract class FlightColorsLaserParamsMode
+	{
+		public const int SetLaserParams = 0;
+
+		public const int AddLaserParams = 1;
+	}
+}
+#pragma warning restore
