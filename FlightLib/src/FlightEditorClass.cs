@@ -2,15 +2,15 @@ namespace FlightLib
 {
     /// <summary>
     /// Event source class. ComSourceInterfaces lists _DFlightEditorEvents, so clients receive its
-    /// events through the _DFlightEditorEvents_Event members. TypeLibType 0x22 marks the coclass as
-    /// creatable and as an event source.
+    /// events through the _DFlightEditorEvents_Event members. Its TypeLibType flags mark the coclass as
+    /// a creatable control.
     /// </summary>
     [
         System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), 
         System.Runtime.InteropServices.Guid("6181363D-7BA4-4182-BF25-807FD054C29A"), 
         System.Runtime.InteropServices.ComImport, 
         System.Runtime.InteropServices.ComSourceInterfaces("FlightLib._DFlightEditorEvents\0\0"), 
-        System.Runtime.InteropServices.TypeLibType((short)(0x22))
+        System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)
     ]
     public class FlightEditorClass : _DFlightEditor, FlightEditor, _DFlightEditorEvents_Event
     {

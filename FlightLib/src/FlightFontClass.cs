@@ -4,7 +4,7 @@ namespace FlightLib
         System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), 
         System.Runtime.InteropServices.Guid("0D5C1D8C-DEAF-48A3-BB8D-013F99436DBC"), 
         System.Runtime.InteropServices.ComImport, 
-        System.Runtime.InteropServices.TypeLibType((short)(0x2))
+        System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)
     ]
     public class FlightFontClass : IFlightFont, FlightFont
     {

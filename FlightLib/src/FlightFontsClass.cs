@@ -9,7 +9,7 @@ namespace FlightLib
         System.Runtime.InteropServices.Guid("1B41CA4C-49B4-43A3-983E-215F4A0D683B"), 
         System.Runtime.InteropServices.ComImport, 
         System.Runtime.InteropServices.ComSourceInterfaces("FlightLib._DFlightFontsEvents\0\0"), 
-        System.Runtime.InteropServices.TypeLibType((short)(0x22))
+        System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)
     ]
     public class FlightFontsClass : _DFlightFonts, FlightFonts, _DFlightFontsEvents_Event
     {

@@ -4,7 +4,7 @@ namespace FlightLib
         System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), 
         System.Runtime.InteropServices.Guid("1643C9D3-B3C6-4ACB-A28C-5F8538F0FF9D"), 
         System.Runtime.InteropServices.ComImport, 
-        System.Runtime.InteropServices.TypeLibType((short)(0x2))
+        System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)
     ]
     public class FlightGeometryReaderClass : IFlightGeometryReader, FlightGeometryReader
     {

@@ -8,7 +8,7 @@ namespace FlightLib
         System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None), 
         System.Runtime.InteropServices.Guid("A181D312-90C0-4CA2-9028-1B7D217F0D22"), 
         System.Runtime.InteropServices.ComImport, 
-        System.Runtime.InteropServices.TypeLibType((short)(0x2))
+        System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)
     ]
     public class FlightLayoutClass : IFlightLayout, FlightLayout
     {

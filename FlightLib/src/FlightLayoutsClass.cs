@@ -7,7 +7,7 @@ namespace FlightLib
     /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("2333AC14-87FD-4C9C-8C85-035842C1D486")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x22)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("FlightLib._DFlightLayoutsEvents\0\0")]
     public class FlightLayoutsClass : global::FlightLib._DFlightLayouts, global::FlightLib.FlightLayouts, global::FlightLib._DFlightLayoutsEvents_Event

@@ -10,8 +10,8 @@ namespace FlightLib;
 /// </summary>
 [ComImport]
 [Guid("141DF3CE-9898-4030-BDDE-DD0C8EF89FB4")]
-[TypeLibType(4096)]
-[InterfaceType(2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface IFlightGeometryWriter
 {
 	/// <summary>

@@ -10,8 +10,8 @@ namespace FlightLib;
 /// </summary>
 [ComImport]
 [Guid("D44583F2-92E8-419F-8D58-C6645357DAA2")]
-[TypeLibType(4096)]
-[InterfaceType(2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface IFlightLayout
 {
 	/// <summary>

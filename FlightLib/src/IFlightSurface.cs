@@ -10,8 +10,8 @@ namespace FlightLib;
 /// </summary>
 [ComImport]
 [Guid("ED7B575F-3FD3-44C9-8B71-CEFFB394C3DC")]
-[TypeLibType(4096)]
-[InterfaceType(2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface IFlightSurface
 {
 	[DispId(8)]

@@ -8,7 +8,7 @@ namespace FlightLib
     /// and this Guid must match the control's type library exactly. Member order here does not
     /// matter, but a wrong DispId calls a different member or fails at run time.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("473DC7FB-5125-49E6-A2BE-475C96111538"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("473DC7FB-5125-49E6-A2BE-475C96111538"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightColors
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace FlightLib
     /// Source (event) interface of the colours control. A sink implementing it is matched by
     /// DispId, so the ids below must stay as listed even if the methods are reordered.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("58D4433B-F310-42CC-9D9A-AF701C5D3241")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("58D4433B-F310-42CC-9D9A-AF701C5D3241")]
     public interface _DFlightColorsEvents
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace FlightLib
     /// Object editor control. Edit takes a FlightObject marshalled as a COM interface pointer, so
     /// the argument must be a COM object of that type, not an arbitrary managed object.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("C9D82CF9-44EF-418C-8114-94F20E313A05"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("C9D82CF9-44EF-418C-8114-94F20E313A05"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightEditor
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-552)]

@@ -6,7 +6,7 @@ namespace FlightLib
     /// <summary>
     /// The only event is EditorClosing, raised by the control when its editor closes.
     /// </summary>
-    [ComImport, Guid("DD429814-6E9C-43E3-B272-014E63713A24"), InterfaceType((short) 2), TypeLibType((short) 0x1000)]
+    [ComImport, Guid("DD429814-6E9C-43E3-B272-014E63713A24"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFlightEditorEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

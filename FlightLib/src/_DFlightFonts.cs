@@ -8,7 +8,7 @@ namespace FlightLib
     /// control but different DispIds (10, 11, 12, 13), so these interfaces cannot share one
     /// declaration.
     /// </summary>
-    [ComImport, Guid("AB4A8A57-E2E1-4F65-B691-5F7471E520C1"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("AB4A8A57-E2E1-4F65-B691-5F7471E520C1"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightFonts
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-552)]

@@ -7,7 +7,7 @@ namespace FlightLib
     /// Event interface for the fonts control. The ids and signatures are identical to the colours
     /// events, but the Guid differs, so a sink must be built for this interface specifically.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), TypeLibType((short) 0x1000), Guid("636DC152-9A0A-4E42-A756-3A019C204C13")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("636DC152-9A0A-4E42-A756-3A019C204C13")]
     public interface _DFlightFontsEvents
     {
         [DispId(-602), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

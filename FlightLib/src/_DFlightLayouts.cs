@@ -8,7 +8,7 @@ namespace FlightLib
     /// ids overlap with the other controls, which is harmless because each dispinterface has its
     /// own Guid.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("01FD6D96-03F1-4CCB-BB4E-9AA19A8E66FD"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("01FD6D96-03F1-4CCB-BB4E-9AA19A8E66FD"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFlightLayouts
     {
         [DispId(-552), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -7,7 +7,7 @@ namespace FlightLib
     /// Event interface for the layouts control, with the same standard key ids and the same custom
     /// ids 1 to 3.
     /// </summary>
-    [ComImport, InterfaceType((short) 2), Guid("74672155-BD25-45F0-8D9E-5B27193DBD1A"), TypeLibType((short) 0x1000)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("74672155-BD25-45F0-8D9E-5B27193DBD1A"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFlightLayoutsEvents
     {
         [DispId(-602), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

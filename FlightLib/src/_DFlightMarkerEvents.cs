@@ -6,11 +6,11 @@ namespace FlightLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Dispatch-only event source (InterfaceType 2 means IDispatch). Calls arrive through
+    /// Dispatch-only event source (InterfaceIsIDispatch). Calls arrive through
     /// IDispatch::Invoke and are matched by DispId, not by where a method sits in this list, so
     /// each DispId must match the type library exactly.
     /// </summary>
-    [ComImport, TypeLibType(4096), Guid("BFB506BB-76B2-4987-934F-96D217001179"), InterfaceType(2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("BFB506BB-76B2-4987-934F-96D217001179"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightMarkerEvents
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace FlightLib
     /// Dispatch interface for the pen list control. The TypeLibType value marks it as dispatchable,
     /// and members are found by DispId.
     /// </summary>
-    [ComImport, TypeLibType(4096), InterfaceType(2), Guid("53A8417D-EA43-43B8-855C-93F20C2377A2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("53A8417D-EA43-43B8-855C-93F20C2377A2")]
     public interface _DFlightPens
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace FlightLib
     /// Event interface of the pen list. The negative DispIds below are the standard stock key
     /// events, so containers raise them like any ActiveX control's key events.
     /// </summary>
-    [ComImport, TypeLibType(4096), InterfaceType(2), Guid("4EC09B1F-2EBC-4297-8D39-FE5C611D690D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("4EC09B1F-2EBC-4297-8D39-FE5C611D690D")]
     public interface _DFlightPensEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-602)]

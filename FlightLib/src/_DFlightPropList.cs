@@ -8,7 +8,7 @@ namespace FlightLib
     /// <summary>
     /// Dispatch interface for the property list control.
     /// </summary>
-    [ComImport, InterfaceType(2), TypeLibType(4096), Guid("D342231D-E7AD-40DE-B881-B71E5B671568")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("D342231D-E7AD-40DE-B881-B71E5B671568")]
     public interface _DFlightPropList
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]

@@ -5,7 +5,7 @@ namespace FlightLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType(4096), InterfaceType(2), Guid("458BEB91-761B-4A56-AFA9-67FD8469E603")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("458BEB91-761B-4A56-AFA9-67FD8469E603")]
     public interface _DFlightPropListEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1)]

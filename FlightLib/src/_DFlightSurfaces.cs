@@ -10,7 +10,7 @@ namespace FlightLib
     /// several DispIds differ, such as LoadXML 10 here against 11 there, so members cannot be
     /// shared by DispId.
     /// </summary>
-    [ComImport, InterfaceType(2), Guid("086DA33A-B327-42A4-A58D-45E3610C719D"), TypeLibType(4096)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("086DA33A-B327-42A4-A58D-45E3610C719D"), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFlightSurfaces
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]

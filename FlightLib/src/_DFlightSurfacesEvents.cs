@@ -9,7 +9,7 @@ namespace FlightLib
     /// Event interface of the surface list. Its DispIds mirror _DFlightPensEvents, with the stock
     /// key events at -602, -603 and -604.
     /// </summary>
-    [ComImport, TypeLibType(4096), InterfaceType(2), Guid("E32AAF6D-AF10-442E-91B2-12A81FD3D9E4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("E32AAF6D-AF10-442E-91B2-12A81FD3D9E4")]
     public interface _DFlightSurfacesEvents
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-602)]

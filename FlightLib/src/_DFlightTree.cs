@@ -4,12 +4,12 @@ namespace FlightLib
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Declared as a pure dispatch interface (InterfaceType 2), so every call goes through
+    /// Declared as a pure dispatch interface (InterfaceIsIDispatch), so every call goes through
     /// IDispatch::Invoke by DispId, not by vtable slot. Member order here does not matter, but each
     /// DispId must equal the one the control publishes, or the call reaches the wrong member or
     /// fails at run time.
     /// </summary>
-    [Guid("9EA1838D-8746-401F-98AF-9BB174A7270F"), InterfaceType(2), TypeLibType(0x1000), ComImport]
+    [Guid("9EA1838D-8746-401F-98AF-9BB174A7270F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _DFlightTree
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace FlightLib
     /// Source (event) interface of the tree control. Each member's DispId and signature must match
     /// what the control fires, or the event is never delivered to the host.
     /// </summary>
-    [Guid("59CB4B1D-F9A8-48F5-9A0E-61E890247FC0"), InterfaceType(2), TypeLibType(0x1000), ComImport]
+    [Guid("59CB4B1D-F9A8-48F5-9A0E-61E890247FC0"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _DFlightTreeEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(1)]

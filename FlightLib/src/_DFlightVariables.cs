@@ -7,7 +7,7 @@ namespace FlightLib
     /// Dispatch interface of the variables list control. AddVariable and RemoveVariable take no
     /// arguments, so which variable they add or remove is up to the control.
     /// </summary>
-    [Guid("8FF99977-75DE-41D8-A833-F42D7CAD66AD"), InterfaceType(2), TypeLibType(0x1000), ComImport]
+    [Guid("8FF99977-75DE-41D8-A833-F42D7CAD66AD"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _DFlightVariables
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-552)]

@@ -3,7 +3,7 @@ namespace FlightLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("7797243A-2230-4DF5-A7B6-58E95A12031F"), InterfaceType(2), TypeLibType(0x1000)]
+    [ComImport, Guid("7797243A-2230-4DF5-A7B6-58E95A12031F"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFlightVariablesEvents
     {
         /// <summary>

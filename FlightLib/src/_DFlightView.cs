@@ -3,7 +3,7 @@ namespace FlightLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("3AD7AABC-9E4B-466B-AD9C-4B1376E9DA58"), InterfaceType(2), TypeLibType(0x1000)]
+    [ComImport, Guid("3AD7AABC-9E4B-466B-AD9C-4B1376E9DA58"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFlightView
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-552)]

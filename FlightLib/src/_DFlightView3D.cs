@@ -3,7 +3,7 @@ namespace FlightLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("FB18E71D-C69C-45FD-BFE3-4F2CE26A0736"), InterfaceType(2), TypeLibType(0x1000)]
+    [ComImport, Guid("FB18E71D-C69C-45FD-BFE3-4F2CE26A0736"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFlightView3D
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-552)]

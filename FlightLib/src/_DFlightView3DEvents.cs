@@ -3,7 +3,7 @@ namespace FlightLib
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("2B6C15C6-769F-4ADE-89E4-234949734B60"), InterfaceType(2), TypeLibType(0x1000)]
+    [ComImport, Guid("2B6C15C6-769F-4ADE-89E4-234949734B60"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _DFlightView3DEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-601)]

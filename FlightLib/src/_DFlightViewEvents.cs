@@ -7,7 +7,7 @@ namespace FlightLib
     /// Event interface of the 2D view. -600 through -607 are the standard OLE stock event ids for
     /// click, double-click, key and mouse events.
     /// </summary>
-    [Guid("A766F370-DF5A-43F4-97C9-11B958E7E16D"), ComImport, TypeLibType(0x1000), InterfaceType(2)]
+    [Guid("A766F370-DF5A-43F4-97C9-11B958E7E16D"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DFlightViewEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig), DispId(-602)]
