@@ -18,7 +18,7 @@ namespace FlightLib
             // matching connection point from the container.
             System.Guid _uuid = new System.Guid(new byte[] { 0x3b,0x43,0xd4,0x58,0x10,0xf3,0xcc,0x42,0x9d,0x9a,0xaf,0x70,0x1c,0x5d,0x32,0x41 });
             m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             // The list is always recreated here, so sinks from an earlier connection are never
             // carried over.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -44,7 +44,7 @@ namespace FlightLib
                     int cookie = 0;
                     // Advise hands back the cookie that Unadvise later needs. Adding the same
                     // handler twice makes two separate sinks, so the control calls it twice.
-                    m_ConnectionPoint.Advise((object)_sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(_sinkHelper, out cookie);
                     _sinkHelper.m_dwCookie = cookie;
                     // A sink carries only one delegate. Remove for another event skips this sink
                     // because that event's delegate field stays null here.
@@ -104,7 +104,7 @@ namespace FlightLib
                         Init();
                     FlightLib._DFlightColorsEvents_SinkHelper _sinkHelper = new FlightLib._DFlightColorsEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise((object)_sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(_sinkHelper, out cookie);
                     _sinkHelper.m_dwCookie = cookie;
                     _sinkHelper.m_KeyPressDelegate = value;
                     m_aEventSinkHelpers.Add(_sinkHelper);
@@ -149,7 +149,7 @@ namespace FlightLib
                         Init();
                     FlightLib._DFlightColorsEvents_SinkHelper _sinkHelper = new FlightLib._DFlightColorsEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise((object)_sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(_sinkHelper, out cookie);
                     _sinkHelper.m_dwCookie = cookie;
                     _sinkHelper.m_KeyUpDelegate = value;
                     m_aEventSinkHelpers.Add(_sinkHelper);
@@ -194,7 +194,7 @@ namespace FlightLib
                         Init();
                     FlightLib._DFlightColorsEvents_SinkHelper _sinkHelper = new FlightLib._DFlightColorsEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise((object)_sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(_sinkHelper, out cookie);
                     _sinkHelper.m_dwCookie = cookie;
                     _sinkHelper.m_DropDownDelegate = value;
                     m_aEventSinkHelpers.Add(_sinkHelper);
@@ -239,7 +239,7 @@ namespace FlightLib
                         Init();
                     FlightLib._DFlightColorsEvents_SinkHelper _sinkHelper = new FlightLib._DFlightColorsEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise((object)_sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(_sinkHelper, out cookie);
                     _sinkHelper.m_dwCookie = cookie;
                     _sinkHelper.m_ChangeDelegate = value;
                     m_aEventSinkHelpers.Add(_sinkHelper);
@@ -284,7 +284,7 @@ namespace FlightLib
                         Init();
                     FlightLib._DFlightColorsEvents_SinkHelper _sinkHelper = new FlightLib._DFlightColorsEvents_SinkHelper();
                     int cookie = 0;
-                    m_ConnectionPoint.Advise((object)_sinkHelper, out cookie);
+                    m_ConnectionPoint.Advise(_sinkHelper, out cookie);
                     _sinkHelper.m_dwCookie = cookie;
                     _sinkHelper.m_ClickDelegate = value;
                     m_aEventSinkHelpers.Add(_sinkHelper);

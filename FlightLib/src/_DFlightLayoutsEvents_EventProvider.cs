@@ -42,7 +42,7 @@ namespace FlightLib
              });
             // If the lookup throws, neither field is assigned and the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref RIID, out point);
-            this.m_ConnectionPoint = (IConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             // Starts empty. The previous list, if any, was dropped when the last handler was
             // removed.
             this.m_aEventSinkHelpers = new ArrayList();

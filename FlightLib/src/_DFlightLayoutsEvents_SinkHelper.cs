@@ -35,9 +35,7 @@ namespace FlightLib
 		/// </summary>
 		public void KeyDown(ref short a, short b)
 		{
-			// The cast to object compares the reference directly, so no delegate equality operator
-			// is involved in the null check.
-			if ((object)m_KeyDownDelegate != null)
+			if (m_KeyDownDelegate != null)
 			{
 				m_KeyDownDelegate(ref a, b);
 			}
@@ -45,7 +43,7 @@ namespace FlightLib
 
 		public void KeyPress(ref short a)
 		{
-			if ((object)m_KeyPressDelegate != null)
+			if (m_KeyPressDelegate != null)
 			{
 				m_KeyPressDelegate(ref a);
 			}
@@ -53,7 +51,7 @@ namespace FlightLib
 
 		public void KeyUp(ref short a, short b)
 		{
-			if ((object)m_KeyUpDelegate != null)
+			if (m_KeyUpDelegate != null)
 			{
 				m_KeyUpDelegate(ref a, b);
 			}
@@ -61,7 +59,7 @@ namespace FlightLib
 
 		public void DropDown()
 		{
-			if ((object)m_DropDownDelegate != null)
+			if (m_DropDownDelegate != null)
 			{
 				m_DropDownDelegate();
 			}
@@ -69,7 +67,7 @@ namespace FlightLib
 
 		public void Change()
 		{
-			if ((object)m_ChangeDelegate != null)
+			if (m_ChangeDelegate != null)
 			{
 				m_ChangeDelegate();
 			}
@@ -77,7 +75,7 @@ namespace FlightLib
 
 		public void Click()
 		{
-			if ((object)m_ClickDelegate != null)
+			if (m_ClickDelegate != null)
 			{
 				m_ClickDelegate();
 			}

@@ -28,7 +28,7 @@ namespace FlightLib
             // Asks the container for the connection point of the event interface identified by
             // aDIID. This needs the container set by the constructor.
             m_ConnectionPointContainer.FindConnectionPoint(ref aDIID, out aComEventConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)aComEventConnectionPoint;
+            m_ConnectionPoint = aComEventConnectionPoint;
             // A new empty list is created on each Init, replacing the null left when the last
             // subscription was removed.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -43,7 +43,7 @@ namespace FlightLib {
             // list uncreated. The next add then runs Init again instead of using a half-built
             // state.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // The list is created only after the connection point is found, which keeps both
             // fields null or both set.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -39,7 +39,7 @@ namespace FlightLib
                 0x1d, 0x4b, 0xcb, 0x59, 0xa8, 0xf9, 0xf5, 0x48, 0x9a, 0x0e, 0x61, 0xe8, 0x90, 0x24, 0x7f, 0xc0
              });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref RIID, out point);
-            this.m_ConnectionPoint = (IConnectionPoint)point;
+            this.m_ConnectionPoint = point;
             // A fresh list is made on every Init, because the last remove sets the old one to
             // null.
             this.m_aEventSinkHelpers = new ArrayList();

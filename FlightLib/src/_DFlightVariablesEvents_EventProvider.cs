@@ -43,7 +43,7 @@ namespace FlightLib
 			// If the container has no such connection point, this call throws. m_ConnectionPoint
 			// then stays null and no list is created, so the next add tries the lookup again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref ConnectionPointContainerRef1,out ConnectionPointContainerPart1);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ConnectionPointContainerPart1;
+			m_ConnectionPoint = ConnectionPointContainerPart1;
 			// The list exists only while a connection point is held. The remove methods treat a
 			// null list as nothing advised.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -43,7 +43,7 @@ namespace FlightLib
 			// This throws if the container lacks the point, leaving m_ConnectionPoint null so a
 			// later add retries.
 			m_ConnectionPointContainer.FindConnectionPoint(ref ConnectionPointContainerRef1,out ConnectionPointContainerPart1);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ConnectionPointContainerPart1;
+			m_ConnectionPoint = ConnectionPointContainerPart1;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		} 
 
