@@ -33,27 +33,27 @@ namespace FlightLib
 		/// The first argument is passed by ref, so a handler can change it and the new value goes
 		/// back to the control.
 		/// </summary>
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short KeyCode, short Shift)
 		{
 			if (m_KeyDownDelegate != null)
 			{
-				m_KeyDownDelegate(ref a, b);
+				m_KeyDownDelegate(ref KeyCode, Shift);
 			}
 		}
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short KeyAscii)
 		{
 			if (m_KeyPressDelegate != null)
 			{
-				m_KeyPressDelegate(ref a);
+				m_KeyPressDelegate(ref KeyAscii);
 			}
 		}
 
-		public void KeyUp(ref short a, short b)
+		public void KeyUp(ref short KeyCode, short Shift)
 		{
 			if (m_KeyUpDelegate != null)
 			{
-				m_KeyUpDelegate(ref a, b);
+				m_KeyUpDelegate(ref KeyCode, Shift);
 			}
 		}
 

@@ -27,11 +27,11 @@ namespace FlightLib {
         /// Set to 0 by the constructor; nothing in this class reads or changes it afterwards.
         /// </summary>
         public int m_dwCookie;
-        public void MarkingFinished(int a) {
+        public void MarkingFinished(int Error) {
             // The null check means a call with no attached handler returns quietly instead of
             // throwing a NullReferenceException.
             if ((m_MarkingFinishedDelegate != null)) {
-                m_MarkingFinishedDelegate(a);
+                m_MarkingFinishedDelegate(Error);
                 return;
             }
         }
@@ -40,44 +40,44 @@ namespace FlightLib {
         /// The trailing ref bool reaches the handler by reference, so a handler can change it for
         /// the caller; if no handler is attached it is returned as received.
         /// </summary>
-        public void SetLaserParams(rhothorLink a, int b, int c, double d, int e, double f, string g, ref bool h) {
+        public void SetLaserParams(rhothorLink Device, int Target, int PwrPulseRate, double Power, int QswPulseRate, double QswPulseWidth, string Tag, ref bool Continue) {
             if ((m_SetLaserParamsDelegate != null)) {
-                m_SetLaserParamsDelegate(a, b, c, d, e, f, g, ref h);
+                m_SetLaserParamsDelegate(Device, Target, PwrPulseRate, Power, QswPulseRate, QswPulseWidth, Tag, ref Continue);
                 return;
             }
         }
         
-        public void SimulationFinished(int a) {
+        public void SimulationFinished(int Error) {
             if ((m_SimulationFinishedDelegate != null)) {
-                m_SimulationFinishedDelegate(a);
+                m_SimulationFinishedDelegate(Error);
                 return;
             }
         }
         
-        public void SetTable(rhothorLink a, int b, double c, double d, double e, double f, double g, double h, ref bool i) {
+        public void SetTable(rhothorLink Device, int Target, double X, double Y, double Z, double A, double B, double C, ref bool Continue) {
             if ((m_SetTableDelegate != null)) {
-                m_SetTableDelegate(a, b, c, d, e, f, g, h, ref i);
+                m_SetTableDelegate(Device, Target, X, Y, Z, A, B, C, ref Continue);
                 return;
             }
         }
         
-        public void AddMessage(rhothorLink a, int b, string c, ref bool d) {
+        public void AddMessage(rhothorLink Device, int Target, string Msg, ref bool Continue) {
             if ((m_AddMessageDelegate != null)) {
-                m_AddMessageDelegate(a, b, c, ref d);
+                m_AddMessageDelegate(Device, Target, Msg, ref Continue);
                 return;
             }
         }
         
-        public void AddTable(rhothorLink a, int b, double c, double d, double e, double f, double g, double h, ref bool i) {
+        public void AddTable(rhothorLink Device, int Target, double X, double Y, double Z, double A, double B, double C, ref bool Continue) {
             if ((m_AddTableDelegate != null)) {
-                m_AddTableDelegate(a, b, c, d, e, f, g, h, ref i);
+                m_AddTableDelegate(Device, Target, X, Y, Z, A, B, C, ref Continue);
                 return;
             }
         }
         
-        public void AddLaserParams(rhothorLink a, int b, int c, double d, int e, double f, string g, ref bool h) {
+        public void AddLaserParams(rhothorLink Device, int Target, int PwrPulseRate, double Power, int QswPulseRate, double QswPulseWidth, string Tag, ref bool Continue) {
             if ((m_AddLaserParamsDelegate != null)) {
-                m_AddLaserParamsDelegate(a, b, c, d, e, f, g, ref h);
+                m_AddLaserParamsDelegate(Device, Target, PwrPulseRate, Power, QswPulseRate, QswPulseWidth, Tag, ref Continue);
                 return;
             }
         }
@@ -85,16 +85,16 @@ namespace FlightLib {
         /// <summary>
         /// Both ref bools are forwarded by reference; with no handler neither is altered.
         /// </summary>
-        public void SetMessage(rhothorLink a, int b, string c, ref bool d, ref bool e) {
+        public void SetMessage(rhothorLink Device, int Target, string Msg, ref bool Continue, ref bool Suspend) {
             if ((m_SetMessageDelegate != null)) {
-                m_SetMessageDelegate(a, b, c, ref d, ref e);
+                m_SetMessageDelegate(Device, Target, Msg, ref Continue, ref Suspend);
                 return;
             }
         }
         
-        public void ProcessFinished(int a, int b) {
+        public void ProcessFinished(int ProcessID, int Error) {
             if ((m_ProcessFinishedDelegate != null)) {
-                m_ProcessFinishedDelegate(a, b);
+                m_ProcessFinishedDelegate(ProcessID, Error);
                 return;
             }
         }
@@ -103,16 +103,16 @@ namespace FlightLib {
         /// Every ref argument is passed straight through, so values a handler writes into them are
         /// what the caller sees afterwards; with no handler they come back unchanged.
         /// </summary>
-        public void MillToolStep(rhothorLink a, ref double b, ref double c, ref double d, double e, ref double f, ref double g, ref double h, ref double i, ref double j, ref double k, ref double l, ref int m, ref bool n) {
+        public void MillToolStep(rhothorLink Device, ref double MillSize, ref double MillFeed, ref double Orientation, double MillDepth, ref double TileWidth, ref double TileHeight, ref double TableSnapX, ref double TableClipX, ref double TableSnapY, ref double TableClipY, ref double TableSpeedLimit, ref int TableSpeedProfile, ref bool Continue) {
             if ((m_MillToolStepDelegate != null)) {
-                m_MillToolStepDelegate(a, ref b, ref c, ref d, e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n);
+                m_MillToolStepDelegate(Device, ref MillSize, ref MillFeed, ref Orientation, MillDepth, ref TileWidth, ref TileHeight, ref TableSnapX, ref TableClipX, ref TableSnapY, ref TableClipY, ref TableSpeedLimit, ref TableSpeedProfile, ref Continue);
                 return;
             }
         }
         
-        public void AddCamera(rhothorLink a, int b, double c, double d, double e, double f, double g, double h, ref bool i) {
+        public void AddCamera(rhothorLink Device, int Target, double X, double Y, double Z, double ScannerX, double ScannerY, double ScannerZ, ref bool Continue) {
             if ((m_AddCameraDelegate != null)) {
-                m_AddCameraDelegate(a, b, c, d, e, f, g, h, ref i);
+                m_AddCameraDelegate(Device, Target, X, Y, Z, ScannerX, ScannerY, ScannerZ, ref Continue);
                 return;
             }
         }

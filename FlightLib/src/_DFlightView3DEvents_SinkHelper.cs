@@ -27,11 +27,11 @@ namespace FlightLib
         /// The FlightObject from the control is passed straight to the handler, which then receives
         /// the picked object itself.
         /// </summary>
-        public void ObjectClick(FlightObject a)
+        public void ObjectClick(FlightObject FlightObject)
         {
             if ((m_ObjectClickDelegate != null))
             {
-                m_ObjectClickDelegate(a);
+                m_ObjectClickDelegate(FlightObject);
             }
         }
         

@@ -34,13 +34,13 @@ namespace FlightLib
 		/// The key code is passed by reference, so a handler that changes it changes the value the
 		/// control receives back.
 		/// </summary>
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short KeyCode, short Shift)
 		{
 			// Each forwarder tests for null first, since invoking an unset delegate would throw
 			// inside the COM callback.
 			if (m_KeyDownDelegate != null)
 			{
-				m_KeyDownDelegate(ref a, b);
+				m_KeyDownDelegate(ref KeyCode, Shift);
 			}
 		}
 
@@ -52,54 +52,54 @@ namespace FlightLib
 			}
 		}
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short KeyAscii)
 		{
 			if (m_KeyPressDelegate != null)
 			{
-				m_KeyPressDelegate(ref a);
+				m_KeyPressDelegate(ref KeyAscii);
 			}
 		}
 
-		public void KeyUp(ref short a, short b)
+		public void KeyUp(ref short KeyCode, short Shift)
 		{
 			if (m_KeyUpDelegate != null)
 			{
-				m_KeyUpDelegate(ref a, b);
+				m_KeyUpDelegate(ref KeyCode, Shift);
 			}
 		}
 
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short Button, short Shift, int X, int Y)
 		{
 			if (m_MouseDownDelegate != null)
 			{
-				m_MouseDownDelegate(a, b, c, d);
+				m_MouseDownDelegate(Button, Shift, X, Y);
 			}
 		}
 
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short Button, short Shift, int X, int Y)
 		{
 			if (m_MouseMoveDelegate != null)
 			{
-				m_MouseMoveDelegate(a, b, c, d);
+				m_MouseMoveDelegate(Button, Shift, X, Y);
 			}
 		}
 
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short Button, short Shift, int X, int Y)
 		{
 			if (m_MouseUpDelegate != null)
 			{
-				m_MouseUpDelegate(a, b, c, d);
+				m_MouseUpDelegate(Button, Shift, X, Y);
 			}
 		}
 
 		/// <summary>
 		/// The object is forwarded to the handler as received from the control.
 		/// </summary>
-		public void ObjectClick(FlightObject a)
+		public void ObjectClick(FlightObject FlightObject)
 		{
 			if (m_ObjectClickDelegate != null)
 			{
-				m_ObjectClickDelegate(a);
+				m_ObjectClickDelegate(FlightObject);
 			}
 		}
 
@@ -111,11 +111,11 @@ namespace FlightLib
 			}
 		}
 
-		public void ObjectChanged(FlightObject a, int b)
+		public void ObjectChanged(FlightObject FlightObject, int Flags)
 		{
 			if (m_ObjectChangedDelegate != null)
 			{
-				m_ObjectChangedDelegate(a, b);
+				m_ObjectChangedDelegate(FlightObject, Flags);
 			}
 		}
 
