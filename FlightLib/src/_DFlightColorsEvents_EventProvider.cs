@@ -16,7 +16,7 @@ namespace FlightLib
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
             // The IID of the outgoing event interface; FindConnectionPoint needs it to pick the
             // matching connection point from the container.
-            System.Guid _uuid = new System.Guid(new byte[] { 0x3b,0x43,0xd4,0x58,0x10,0xf3,0xcc,0x42,0x9d,0x9a,0xaf,0x70,0x1c,0x5d,0x32,0x41 });
+            System.Guid _uuid = typeof(_DFlightColorsEvents).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref _uuid, out pCP);
             m_ConnectionPoint = pCP;
             // The list is always recreated here, so sinks from an earlier connection are never

@@ -36,14 +36,14 @@ namespace FlightLib
 		private void Init()
 		{
 			//find the connection point
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint ConnectionPointContainerPart1 = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint ConnectionPoint = null;
 			// The GUID names the editor's outgoing event interface. Advise accepts only sinks that
 			// implement it.
-			System.Guid ConnectionPointContainerRef1 = new System.Guid(0xdd429814,0x6e9c,0x43e3,0xb2,0x72,0x01,0x4e,0x63,0x71,0x3a,0x24);
+			System.Guid EventsInterfaceId = typeof(_DFlightEditorEvents).GUID;
 			// This throws if the container lacks the point, leaving m_ConnectionPoint null so a
 			// later add retries.
-			m_ConnectionPointContainer.FindConnectionPoint(ref ConnectionPointContainerRef1,out ConnectionPointContainerPart1);
-			m_ConnectionPoint = ConnectionPointContainerPart1;
+			m_ConnectionPointContainer.FindConnectionPoint(ref EventsInterfaceId,out ConnectionPoint);
+			m_ConnectionPoint = ConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		} 
 

@@ -30,26 +30,9 @@ namespace FlightLib {
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            // The 16 bytes are the interface ID of the control's outgoing event interface, laid
-            // out as the Guid(byte[]) constructor expects. They must match that interface exactly
-            // or no connection point is found.
-            System.Guid tmp_guid = new System.Guid(new byte[] {
-                        82,
-                        193,
-                        109,
-                        99,
-                        10,
-                        154,
-                        66,
-                        78,
-                        167,
-                        86,
-                        58,
-                        1,
-                        156,
-                        32,
-                        76,
-                        19});
+            // The interface ID of the control's outgoing event interface names the connection
+            // point to find.
+            System.Guid tmp_guid = typeof(_DFlightFontsEvents).GUID;
             // The ComTypes version of FindConnectionPoint returns void, so a failing HRESULT
             // surfaces as an exception. m_ConnectionPoint then stays null and no list is created,
             // so the next add calls Init again.

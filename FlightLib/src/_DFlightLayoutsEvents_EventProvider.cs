@@ -37,9 +37,7 @@ namespace FlightLib
             IConnectionPoint point;
             // Interface ID of the layouts picker's outgoing event interface, passed to
             // FindConnectionPoint.
-            Guid RIID = new Guid(new byte[] { 
-                0x55, 0x21, 0x67, 0x74, 0x25, 0xbd, 240, 0x45, 0x8d, 0x9e, 0x5b, 0x27, 0x19, 0x3d, 0xbd, 0x1a
-             });
+            Guid RIID = typeof(_DFlightLayoutsEvents).GUID;
             // If the lookup throws, neither field is assigned and the next add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref RIID, out point);
             this.m_ConnectionPoint = point;

@@ -24,7 +24,7 @@ namespace FlightLib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint aComEventConnectionPoint = null;
-            System.Guid aDIID = new System.Guid(new byte[] { 0xBB, 0x06, 0xB5, 0xBF, 0xB2, 0x76, 0x87, 0x49, 0x93, 0x4F, 0x96, 0xD2, 0x17, 0x00, 0x11, 0x79 });
+            System.Guid aDIID = typeof(_DFlightMarkerEvents).GUID;
             // Asks the container for the connection point of the event interface identified by
             // aDIID. This needs the container set by the constructor.
             m_ConnectionPointContainer.FindConnectionPoint(ref aDIID, out aComEventConnectionPoint);

@@ -22,23 +22,7 @@ namespace FlightLib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGUID = new System.Guid(new byte[] {
-                        31,
-                        155,
-                        192,
-                        78,
-                        188,
-                        46,
-                        151,
-                        66,
-                        141,
-                        57,
-                        254,
-                        92,
-                        97,
-                        29,
-                        105,
-                        13});
+            System.Guid tempGUID = typeof(_DFlightPensEvents).GUID;
             // A failure here comes back as an exception, leaving m_ConnectionPoint null and the
             // list uncreated. The next add then runs Init again instead of using a half-built
             // state.

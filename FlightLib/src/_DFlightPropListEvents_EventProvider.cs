@@ -18,23 +18,7 @@ namespace FlightLib {
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGUID = new System.Guid(new byte[] {
-                        145,
-                        235,
-                        139,
-                        69,
-                        27,
-                        118,
-                        86,
-                        74,
-                        175,
-                        169,
-                        103,
-                        253,
-                        132,
-                        105,
-                        230,
-                        3});
+            System.Guid tempGUID = typeof(_DFlightPropListEvents).GUID;
             // If the lookup throws, both fields stay null and the next add retries.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
             this.m_ConnectionPoint = tempConnectionPoint;

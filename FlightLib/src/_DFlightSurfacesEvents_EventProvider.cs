@@ -17,26 +17,9 @@ namespace FlightLib {
         
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            // Interface ID of the surfaces control's outgoing event interface, in Guid(byte[])
-            // layout. It differs from the fonts ID, so a provider built on the wrong control finds
-            // no connection point.
-            System.Guid tmp_guid = new System.Guid(new byte[] {
-                        109,
-                        175,
-                        42,
-                        227,
-                        16,
-                        175,
-                        46,
-                        68,
-                        145,
-                        178,
-                        18,
-                        168,
-                        31,
-                        211,
-                        217,
-                        228});
+            // Interface ID of the surfaces control's outgoing event interface. It differs from the
+            // fonts ID, so a provider built on the wrong control finds no connection point.
+            System.Guid tmp_guid = typeof(_DFlightSurfacesEvents).GUID;
             // A failing HRESULT throws here, leaving m_ConnectionPoint null so a later add retries
             // Init.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out pConnectionPoint);

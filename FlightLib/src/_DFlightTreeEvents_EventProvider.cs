@@ -35,9 +35,7 @@ namespace FlightLib
         {
             IConnectionPoint point;
             // Interface ID of the tree's outgoing event interface, passed to FindConnectionPoint.
-            Guid RIID = new Guid(new byte[] { 
-                0x1d, 0x4b, 0xcb, 0x59, 0xa8, 0xf9, 0xf5, 0x48, 0x9a, 0x0e, 0x61, 0xe8, 0x90, 0x24, 0x7f, 0xc0
-             });
+            Guid RIID = typeof(_DFlightTreeEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref RIID, out point);
             this.m_ConnectionPoint = point;
             // A fresh list is made on every Init, because the last remove sets the old one to

@@ -36,14 +36,14 @@ namespace FlightLib
 		private void Init()
 		{
 			//find the connection point
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint ConnectionPointContainerPart1 = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint ConnectionPoint = null;
 			// The GUID names the outgoing event interface on the container. Advise on the point
 			// found here accepts only sinks that implement that interface.
-			System.Guid ConnectionPointContainerRef1 = new System.Guid(0x7797243a,0x2230,0x4df5,0xa7,0xb6,0x58,0xe9,0x5a,0x12,0x03,0x1f);
+			System.Guid EventsInterfaceId = typeof(_DFlightVariablesEvents).GUID;
 			// If the container has no such connection point, this call throws. m_ConnectionPoint
 			// then stays null and no list is created, so the next add tries the lookup again.
-			m_ConnectionPointContainer.FindConnectionPoint(ref ConnectionPointContainerRef1,out ConnectionPointContainerPart1);
-			m_ConnectionPoint = ConnectionPointContainerPart1;
+			m_ConnectionPointContainer.FindConnectionPoint(ref EventsInterfaceId,out ConnectionPoint);
+			m_ConnectionPoint = ConnectionPoint;
 			// The list exists only while a connection point is held. The remove methods treat a
 			// null list as nothing advised.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -36,14 +36,14 @@ namespace FlightLib
 		private void Init()
 		{
 			//find the connection point
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint ConnectionPointContainerPart1 = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint ConnectionPoint = null;
 			// The GUID names the 3D view's outgoing event interface. Advise accepts only sinks
 			// that implement it.
-			System.Guid ConnectionPointContainerRef1 = new System.Guid(0x2b6c15c6,0x769f,0x4ade,0x89,0xe4,0x23,0x49,0x49,0x73,0x4b,0x60);
+			System.Guid EventsInterfaceId = typeof(_DFlightView3DEvents).GUID;
 			// This throws if the container lacks the point, leaving m_ConnectionPoint null so a
 			// later add retries.
-			m_ConnectionPointContainer.FindConnectionPoint(ref ConnectionPointContainerRef1,out ConnectionPointContainerPart1);
-			m_ConnectionPoint = ConnectionPointContainerPart1;
+			m_ConnectionPointContainer.FindConnectionPoint(ref EventsInterfaceId,out ConnectionPoint);
+			m_ConnectionPoint = ConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		} 
 

@@ -27,7 +27,7 @@ namespace FlightLib
         {
             IConnectionPoint point;
             // Interface ID of the view's outgoing event interface, passed to FindConnectionPoint.
-            Guid RIID = new Guid("A766F370-DF5A-43F4-97C9-11B958E7E16D");
+            Guid RIID = typeof(_DFlightViewEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref RIID, out point);
             this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();
