@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace FlightLib
 {
 	/// <summary>
@@ -12,4 +11,3 @@ namespace FlightLib
 		public const int BurstTimeModulation = 1;
 	}
 }
-#pragma warning restore

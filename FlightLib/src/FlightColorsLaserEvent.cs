@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace FlightLib
 {
 	public abstract class FlightColorsLaserEvent
@@ -10,4 +9,3 @@ namespace FlightLib
 		public const int Always = 2;
 	}
 }
-#pragma warning restore

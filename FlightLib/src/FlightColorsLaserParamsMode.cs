@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace FlightLib
 {
 	public abstract class FlightColorsLaserParamsMode
@@ -8,4 +7,3 @@ namespace FlightLib
 		public const int AddLaserParams = 1;
 	}
 }
-#pragma warning restore

@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace FlightLib
 {
 	/// <summary>
@@ -19,4 +18,3 @@ namespace FlightLib
 		public const int TableEngraving = 1;
 	}
 }
-#pragma warning restore

@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace FlightLib
 {
 	/// <summary>
@@ -20,4 +19,3 @@ namespace FlightLib
 		public const int TableEngraving = 2;
 	}
 }
-#pragma warning restore

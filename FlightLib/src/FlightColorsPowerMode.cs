@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace FlightLib
 {
 	public abstract class FlightColorsPowerMode
@@ -12,4 +11,3 @@ namespace FlightLib
 		public const int PWFM = 3;
 	}
 }
-#pragma warning restore

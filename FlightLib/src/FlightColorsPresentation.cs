@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace FlightLib
 {
 	/// <summary>
@@ -56,4 +55,3 @@ namespace FlightLib
 		public const int ShowTableClipZ = 8388608;
 	}
 }
-#pragma warning restore

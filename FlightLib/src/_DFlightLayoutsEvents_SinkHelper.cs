@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace FlightLib
 {
 	using System.Runtime.InteropServices;
@@ -97,4 +96,3 @@ namespace FlightLib
 		}
 	}
 }
-#pragma warning restore
